@@ -6,6 +6,7 @@ using ZENVELIX.Common.Enums.Shared;
 using ZENVELIX.Common.Objects.Shared;
 using ZENVELIX.TaskMgmtSvc.Common;
 using ZENVELIX.TaskMgmtSvc.Enums;
+using ZENVELIX.TaskMgmtSvc.ToDoTasks;
 
 namespace ZENVELIX.TaskMgmtSvc.TaskApprovals
 {
@@ -44,7 +45,7 @@ namespace ZENVELIX.TaskMgmtSvc.TaskApprovals
         /// <summary>
         /// The task definition returned with task approvals is overriden implementation
         /// </summary>
-        public TaskDefinition TaskDefinition { get; set; }
+        public TaskDefinitionDto TaskDefinition { get; set; }
 
         /// <summary>
         /// if record is for an specific employee. if true, the employee field will be filled
@@ -101,7 +102,7 @@ namespace ZENVELIX.TaskMgmtSvc.TaskApprovals
         /// <summary>
         /// returned summary object the source system can return for mobile app
         /// </summary>
-        public TaskSummary? ModuleData { get; set; }
+        public ToDoTaskSummary? ModuleData { get; set; }
 
         /// <summary>
         /// Approval timelines for multiple approval stages.

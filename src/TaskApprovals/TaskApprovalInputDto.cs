@@ -76,7 +76,7 @@ public class TaskApprovalInputDto
     /// <summary>
     /// The service this record was sent from.
     /// </summary>
-    public AppService AppService { get; set; }
+    public AppServiceEnum AppService { get; set; }
 
     /// <summary>
     /// Indicates whether conditional attributes are provided.

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using ZENVELIX.Common.ValueObjects;
 
 namespace ZENVELIX.TaskMgmtSvc.TaskApprovals
 {
@@ -12,6 +11,6 @@ namespace ZENVELIX.TaskMgmtSvc.TaskApprovals
         /// Task name keyed per language; null when no names are given.
         /// </summary>
         public Dictionary<string, string>? TaskName { get; set; }
-        public AppModuleValObj TaskModule { get; set; }
+        public AppModuleDto TaskModule { get; set; }
     }
 }

@@ -46,12 +46,12 @@ public class ToDoTaskDto
     /// <summary>
     /// The task definition object.
     /// </summary>
-    public TaskDefinition TaskDefinition { get; set; }
+    public TaskDefinitionDto TaskDefinition { get; set; }
 
     /// <summary>
     /// Additional useful module-specific data for the task.
     /// </summary>
-    public TaskSummary? ModuleData { get; set; }
+    public ToDoTaskSummary? ModuleData { get; set; }
 
     /// <summary>
     /// Indicates if the to-do is employee-specific.

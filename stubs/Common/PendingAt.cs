@@ -1,0 +1,6 @@
+// Stand-in for the maker's shared library (ZENVELIX.Common.Objects.Shared), which is not served: no members.
+namespace ZENVELIX.Common.Objects.Shared;
+
+public class PendingAt
+{
+}
