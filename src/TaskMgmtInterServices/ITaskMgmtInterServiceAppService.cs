@@ -111,7 +111,7 @@ public interface ITaskMgmtInterServiceAppService:IApplicationService
 
     #region Status and response updates
 
-    # region TaskAppovalAppService
+    # region TaskApprovalAppService
 
     /// <summary>
     /// Updates the whole todo record based on status - reads the status
